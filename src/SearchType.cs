@@ -1,0 +1,11 @@
+namespace DataEntityLayer
+{
+    /// <summary>
+    /// General is 0, the default.
+    /// </summary>
+    public enum  SearchType 
+    {
+        General = 0, 
+        Sarfy = 1
+    }
+}
