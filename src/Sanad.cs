@@ -41,13 +41,8 @@ namespace DataEntityLayer
 
         public int Compare(object x, object y)
         {
-            // Negated so chains with more Rawy sort first.
+            // Negated so chains with more Rawy sort first; chains of equal length compare as 0.
             int compare = ((Sanad)x).Rowah.Count.CompareTo(((Sanad)y).Rowah.Count) * -1;
-
-            // Ties never report zero, so equal-length chains have no stable order and Compare(a,
-            // a) gives -1.
-            if (compare == 0)
-                return -1;
 
             return compare;
         }

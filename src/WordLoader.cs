@@ -11,12 +11,12 @@ namespace DataEntityLayer
     /// </summary>
     public class WordLoader : IDisposable
     {
-        private Word.Application wordApp = null;
-        public Word.Application Application
+        private global::Word.Application wordApp = null;
+        public global::Word.Application Application
         {
             get { return wordApp; }
         }
-        public Word.Document my_doc = null;
+        public global::Word.Document my_doc = null;
         /// <summary>
         /// The Interop methods take ref object arguments, so these flags are kept as boxed fields
         /// that can be passed by reference.
@@ -24,7 +24,7 @@ namespace DataEntityLayer
         private object Read_Only = false, False = false;
         private object Visible = false, True = true;
 
-        private object Dynamic = Word.WdBreakType.wdSectionBreakNextPage;
+        private object Dynamic = global::Word.WdBreakType.wdSectionBreakNextPage;
 
         private object missing = System.Reflection.Missing.Value;
         private object fileName = null;
@@ -47,7 +47,7 @@ namespace DataEntityLayer
             {
                 // Attaches to a Word instance already registered as running; this throws when none
                 // is running, which the catch turns into null.
-                wordApp = (Word.Application)Marshal.GetActiveObject("Word.Application");
+                wordApp = (global::Word.Application)Marshal.GetActiveObject("Word.Application");
             }
             catch
             {
@@ -60,7 +60,7 @@ namespace DataEntityLayer
             {
                 try
                 {
-                    wordApp = new Word.Application();
+                    wordApp = new global::Word.Application();
                     // Marks Word as started here, which is the only case in which Dispose will
                     // quit it.
                     isNewApp = true;
@@ -110,7 +110,7 @@ namespace DataEntityLayer
                         // users of the same instance, so a non-zero count keeps Word alive.
                         if (isNewApp && wordApp.Documents.Count==0)
                         {
-                            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+                            object saveChanges = global::Word.WdSaveOptions.wdDoNotSaveChanges;
                             object originalFormat = null;
                             object routeDocument = null;
                             wordApp.Quit(ref saveChanges, ref originalFormat, ref routeDocument);
@@ -195,7 +195,7 @@ namespace DataEntityLayer
         {
             if (my_doc != null && wordApp != null)
             {
-                Word.WdStatistic iStat = Word.WdStatistic.wdStatisticPages;
+                global::Word.WdStatistic iStat = global::Word.WdStatistic.wdStatisticPages;
                 return my_doc.ComputeStatistics(iStat, ref missing);
             }
             return -1;
