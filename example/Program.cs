@@ -5,8 +5,8 @@ using DataEntityLayer;
 namespace Example
 {
     /// <summary>
-    /// Uses the library the way the desktop program does: keyword hits, data file paths and a Word
-    /// document.
+    /// Uses the library the way the desktop program does: keyword hits, data file paths, the typed
+    /// DataSet and a Word document.
     /// </summary>
     class Program
     {
@@ -19,6 +19,19 @@ namespace Example
 
             Console.WriteLine("Books table: " + DataPath.BooksTBX);
             Console.WriteLine("Book 7 binary: " + DataPath.Book_BinaryFile("7"));
+
+            DS_Main ds = new DS_Main();
+            DS_Main.ClusterRow cluster = (DS_Main.ClusterRow)ds.Cluster.NewRow();
+            cluster.ClusterID = 1;
+            ds.Cluster.Rows.Add(cluster);
+            for (int pk = 1; pk <= 2; pk++)
+            {
+                DS_Main.HadithDBRow hadith = (DS_Main.HadithDBRow)ds.HadithDB.NewRow();
+                hadith.PK = pk;
+                hadith.ClusterID = cluster.ClusterID;
+                ds.HadithDB.Rows.Add(hadith);
+            }
+            Console.WriteLine("Cluster 1 ahadith: " + cluster.GetHadithDBRows().Length);
 
             string source = Path.Combine(Path.GetTempPath(), "example-pages.txt");
             File.WriteAllText(source, "first page\fsecond page\fthird page");

@@ -3,6 +3,628 @@ namespace DataEntityLayer {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DS_Main : global::System.Data.DataSet {
+
+        private CategoryDataTable tableCategory;
+
+        private ClusterDataTable tableCluster;
+
+        private HadithDBDataTable tableHadithDB;
+
+        private HokmDataTable tableHokm;
+
+        private RawyDataTable tableRawy;
+
+        private SanadDataTable tableSanad;
+
+        private SanadRankDataTable tableSanadRank;
+
+        private temp1DataTable tabletemp1;
+
+        private WordDataTable tableWord;
+
+        private RawyNameQueryTableDataTable tableRawyNameQueryTable;
+
+        private Counting_ShawaahedDataTable tableCounting_Shawaahed;
+
+        private TakhreegAndShawaheedCountDataTable tableTakhreegAndShawaheedCount;
+
+        private GetShyookhORTalameezByRawyIDDataTable tableGetShyookhORTalameezByRawyID;
+
+        private HokmCountsByRawyidDataTable tableHokmCountsByRawyid;
+
+        private Aqwal3olmaaByRawyidDataTable tableAqwal3olmaaByRawyid;
+
+        private AllAqwalByAlemIdDataTable tableAllAqwalByAlemId;
+
+        private AllMatchingAqwalDataTable tableAllMatchingAqwal;
+
+        private StatisticsAtrafDataTable tableStatisticsAtraf;
+
+        private StatisticsHokmDataTable tableStatisticsHokm;
+
+        private SearchHadithSequencedWordsDataTable tableSearchHadithSequencedWords;
+
+        private SearchPageSequencedWordsDataTable tableSearchPageSequencedWords;
+
+        private AlemDetailsDataTable tableAlemDetails;
+
+        private AlemRotbaDataTable tableAlemRotba;
+
+        private AlemWafahDataTable tableAlemWafah;
+
+        private AqwalSearchDataTable tableAqwalSearch;
+
+        private AlemWasfRotbaDataTable tableAlemWasfRotba;
+
+        private HadithOrPageWordsDataTable tableHadithOrPageWords;
+
+        private AlemQawlDetailsDataTable tableAlemQawlDetails;
+
+        private QuranAyaTakhreegDataTable tableQuranAyaTakhreeg;
+
+        private RawyTargamaDataTable tableRawyTargama;
+
+        private SanadListForStatisticsDataTable tableSanadListForStatistics;
+
+        private BooksCategorizedDataTable tableBooksCategorized;
+
+        private HadithSanadDataTable tableHadithSanad;
+
+        private HadithHokmSanadDataTable tableHadithHokmSanad;
+
+        private HadithSanadWithBHIDDataTable tableHadithSanadWithBHID;
+
+        private SanadAtrafForStatisticsDataTable tableSanadAtrafForStatistics;
+
+        private MasdarDetailsDataTable tableMasdarDetails;
+
+        private AlemTabkaDataTable tableAlemTabka;
+
+        private MosanefDetailsDataTable tableMosanefDetails;
+
+        private Marage3DetailsDataTable tableMarage3Details;
+
+        private DistinctTabkaDataTable tableDistinctTabka;
+
+        private DistinctBaladEkamaDataTable tableDistinctBaladEkama;
+
+        private DistinctBaladWafaaDataTable tableDistinctBaladWafaa;
+
+        private Word_DetailsInMo3gamDataTable tableWord_DetailsInMo3gam;
+
+        private ClusterByBookIDsDataTable tableClusterByBookIDs;
+
+        private BookDataTable tableBook;
+
+        private HadithDataTable tableHadith;
+
+        private ClusterAhadithDataTable tableClusterAhadith;
+
+        private TakhreegDataTable tableTakhreeg;
+
+        private KeyValueDataTable tableKeyValue;
+
+        private SanadListDataTable tableSanadList;
+
+        private BookCompareDataTable tableBookCompare;
+
+        private BlockDataTable tableBlock;
+
+        private global::System.Data.DataRelation relationFK_Hadith_Cluster;
+
+        private global::System.Data.DataRelation relationSK_Hadith_Hadith;
+
+        private global::System.Data.DataRelation relationFK_Sanad_Hadith;
+
+        private global::System.Data.DataRelation relationFK_Sanad_Hokm;
+
+        private global::System.Data.DataRelation relationFK_SanadRank_Sanad;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DS_Main() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CategoryDataTable Category {
+            get {
+                return this.tableCategory;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ClusterDataTable Cluster {
+            get {
+                return this.tableCluster;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HadithDBDataTable HadithDB {
+            get {
+                return this.tableHadithDB;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HokmDataTable Hokm {
+            get {
+                return this.tableHokm;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RawyDataTable Rawy {
+            get {
+                return this.tableRawy;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SanadDataTable Sanad {
+            get {
+                return this.tableSanad;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SanadRankDataTable SanadRank {
+            get {
+                return this.tableSanadRank;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public temp1DataTable temp1 {
+            get {
+                return this.tabletemp1;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public WordDataTable Word {
+            get {
+                return this.tableWord;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RawyNameQueryTableDataTable RawyNameQueryTable {
+            get {
+                return this.tableRawyNameQueryTable;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Counting_ShawaahedDataTable Counting_Shawaahed {
+            get {
+                return this.tableCounting_Shawaahed;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TakhreegAndShawaheedCountDataTable TakhreegAndShawaheedCount {
+            get {
+                return this.tableTakhreegAndShawaheedCount;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public GetShyookhORTalameezByRawyIDDataTable GetShyookhORTalameezByRawyID {
+            get {
+                return this.tableGetShyookhORTalameezByRawyID;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HokmCountsByRawyidDataTable HokmCountsByRawyid {
+            get {
+                return this.tableHokmCountsByRawyid;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Aqwal3olmaaByRawyidDataTable Aqwal3olmaaByRawyid {
+            get {
+                return this.tableAqwal3olmaaByRawyid;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AllAqwalByAlemIdDataTable AllAqwalByAlemId {
+            get {
+                return this.tableAllAqwalByAlemId;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AllMatchingAqwalDataTable AllMatchingAqwal {
+            get {
+                return this.tableAllMatchingAqwal;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StatisticsAtrafDataTable StatisticsAtraf {
+            get {
+                return this.tableStatisticsAtraf;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StatisticsHokmDataTable StatisticsHokm {
+            get {
+                return this.tableStatisticsHokm;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchHadithSequencedWordsDataTable SearchHadithSequencedWords {
+            get {
+                return this.tableSearchHadithSequencedWords;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SearchPageSequencedWordsDataTable SearchPageSequencedWords {
+            get {
+                return this.tableSearchPageSequencedWords;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlemDetailsDataTable AlemDetails {
+            get {
+                return this.tableAlemDetails;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlemRotbaDataTable AlemRotba {
+            get {
+                return this.tableAlemRotba;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlemWafahDataTable AlemWafah {
+            get {
+                return this.tableAlemWafah;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AqwalSearchDataTable AqwalSearch {
+            get {
+                return this.tableAqwalSearch;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlemWasfRotbaDataTable AlemWasfRotba {
+            get {
+                return this.tableAlemWasfRotba;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HadithOrPageWordsDataTable HadithOrPageWords {
+            get {
+                return this.tableHadithOrPageWords;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlemQawlDetailsDataTable AlemQawlDetails {
+            get {
+                return this.tableAlemQawlDetails;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public QuranAyaTakhreegDataTable QuranAyaTakhreeg {
+            get {
+                return this.tableQuranAyaTakhreeg;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RawyTargamaDataTable RawyTargama {
+            get {
+                return this.tableRawyTargama;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SanadListForStatisticsDataTable SanadListForStatistics {
+            get {
+                return this.tableSanadListForStatistics;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BooksCategorizedDataTable BooksCategorized {
+            get {
+                return this.tableBooksCategorized;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HadithSanadDataTable HadithSanad {
+            get {
+                return this.tableHadithSanad;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HadithHokmSanadDataTable HadithHokmSanad {
+            get {
+                return this.tableHadithHokmSanad;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HadithSanadWithBHIDDataTable HadithSanadWithBHID {
+            get {
+                return this.tableHadithSanadWithBHID;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SanadAtrafForStatisticsDataTable SanadAtrafForStatistics {
+            get {
+                return this.tableSanadAtrafForStatistics;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MasdarDetailsDataTable MasdarDetails {
+            get {
+                return this.tableMasdarDetails;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AlemTabkaDataTable AlemTabka {
+            get {
+                return this.tableAlemTabka;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MosanefDetailsDataTable MosanefDetails {
+            get {
+                return this.tableMosanefDetails;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Marage3DetailsDataTable Marage3Details {
+            get {
+                return this.tableMarage3Details;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DistinctTabkaDataTable DistinctTabka {
+            get {
+                return this.tableDistinctTabka;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DistinctBaladEkamaDataTable DistinctBaladEkama {
+            get {
+                return this.tableDistinctBaladEkama;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DistinctBaladWafaaDataTable DistinctBaladWafaa {
+            get {
+                return this.tableDistinctBaladWafaa;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Word_DetailsInMo3gamDataTable Word_DetailsInMo3gam {
+            get {
+                return this.tableWord_DetailsInMo3gam;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ClusterByBookIDsDataTable ClusterByBookIDs {
+            get {
+                return this.tableClusterByBookIDs;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BookDataTable Book {
+            get {
+                return this.tableBook;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HadithDataTable Hadith {
+            get {
+                return this.tableHadith;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ClusterAhadithDataTable ClusterAhadith {
+            get {
+                return this.tableClusterAhadith;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TakhreegDataTable Takhreeg {
+            get {
+                return this.tableTakhreeg;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KeyValueDataTable KeyValue {
+            get {
+                return this.tableKeyValue;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SanadListDataTable SanadList {
+            get {
+                return this.tableSanadList;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BookCompareDataTable BookCompare {
+            get {
+                return this.tableBookCompare;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BlockDataTable Block {
+            get {
+                return this.tableBlock;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DS_Main cln = ((DS_Main)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
         /// <summary>
         /// The DebuggerNonUserCode attribute makes the debugger step over this method by default.
         /// Breakpoints set inside it may be skipped unless Just My Code is turned off.
@@ -735,5 +1357,9 @@ namespace DataEntityLayer {
         private bool ShouldSerializeMasdarDetails() {
             return false;
         }
+
+        public delegate void CategoryRowChangeEventHandler(object sender, CategoryRowChangeEvent e);
+
+        public delegate void BlockRowChangeEventHandler(object sender, BlockRowChangeEvent e);
     }
 }

@@ -402,6 +402,86 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SanadDataTable : global::System.Data.TypedTableBase<SanadRow> {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnPK;
+
+            private global::System.Data.DataColumn columnSanadType;
+
+            private global::System.Data.DataColumn columnHokmID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SanadDataTable() {
+                this.TableName = "Sanad";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PKColumn {
+                get {
+                    return this.columnPK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SanadTypeColumn {
+                get {
+                    return this.columnSanadType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HokmIDColumn {
+                get {
+                    return this.columnHokmID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnPK = base.Columns["PK"];
+                this.columnSanadType = base.Columns["SanadType"];
+                this.columnHokmID = base.Columns["HokmID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnPK = new global::System.Data.DataColumn("PK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPK);
+                this.columnSanadType = new global::System.Data.DataColumn("SanadType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanadType);
+                this.columnHokmID = new global::System.Data.DataColumn("HokmID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHokmID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SanadRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SanadRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -516,6 +596,74 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SanadRankDataTable : global::System.Data.TypedTableBase<SanadRankRow> {
+
+            private global::System.Data.DataColumn columnSanadID;
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            private global::System.Data.DataColumn columnRank;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SanadRankDataTable() {
+                this.TableName = "SanadRank";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SanadIDColumn {
+                get {
+                    return this.columnSanadID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RankColumn {
+                get {
+                    return this.columnRank;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSanadID = base.Columns["SanadID"];
+                this.columnRawyID = base.Columns["RawyID"];
+                this.columnRank = base.Columns["Rank"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSanadID = new global::System.Data.DataColumn("SanadID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanadID);
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+                this.columnRank = new global::System.Data.DataColumn("Rank", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRank);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SanadRankRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SanadRankRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -569,6 +717,74 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class temp1DataTable : global::System.Data.TypedTableBase<temp1Row> {
+
+            private global::System.Data.DataColumn columnField2;
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnhadithID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public temp1DataTable() {
+                this.TableName = "temp1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Field2Column {
+                get {
+                    return this.columnField2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hadithIDColumn {
+                get {
+                    return this.columnhadithID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnField2 = base.Columns["Field2"];
+                this.columnBookID = base.Columns["BookID"];
+                this.columnhadithID = base.Columns["hadithID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnField2 = new global::System.Data.DataColumn("Field2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnField2);
+                this.columnBookID = new global::System.Data.DataColumn("BookID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookID);
+                this.columnhadithID = new global::System.Data.DataColumn("hadithID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhadithID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new temp1Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(temp1Row);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -658,6 +874,134 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class WordDataTable : global::System.Data.TypedTableBase<WordRow> {
+
+            private global::System.Data.DataColumn columnword;
+
+            private global::System.Data.DataColumn columnroot;
+
+            private global::System.Data.DataColumn columnsabeka;
+
+            private global::System.Data.DataColumn columnwazn;
+
+            private global::System.Data.DataColumn columnlaheka;
+
+            private global::System.Data.DataColumn columnnote;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnTemp;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WordDataTable() {
+                this.TableName = "Word";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn wordColumn {
+                get {
+                    return this.columnword;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn rootColumn {
+                get {
+                    return this.columnroot;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sabekaColumn {
+                get {
+                    return this.columnsabeka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn waznColumn {
+                get {
+                    return this.columnwazn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn lahekaColumn {
+                get {
+                    return this.columnlaheka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn noteColumn {
+                get {
+                    return this.columnnote;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TempColumn {
+                get {
+                    return this.columnTemp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnword = base.Columns["word"];
+                this.columnroot = base.Columns["root"];
+                this.columnsabeka = base.Columns["sabeka"];
+                this.columnwazn = base.Columns["wazn"];
+                this.columnlaheka = base.Columns["laheka"];
+                this.columnnote = base.Columns["note"];
+                this.columnID = base.Columns["ID"];
+                this.columnTemp = base.Columns["Temp"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnword = new global::System.Data.DataColumn("word", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnword);
+                this.columnroot = new global::System.Data.DataColumn("root", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnroot);
+                this.columnsabeka = new global::System.Data.DataColumn("sabeka", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsabeka);
+                this.columnwazn = new global::System.Data.DataColumn("wazn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwazn);
+                this.columnlaheka = new global::System.Data.DataColumn("laheka", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlaheka);
+                this.columnnote = new global::System.Data.DataColumn("note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnote);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnTemp = new global::System.Data.DataColumn("Temp", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemp);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new WordRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(WordRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -873,6 +1217,62 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class RawyNameQueryTableDataTable : global::System.Data.TypedTableBase<RawyNameQueryTableRow> {
+
+            private global::System.Data.DataColumn columnshohra;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RawyNameQueryTableDataTable() {
+                this.TableName = "RawyNameQueryTable";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn shohraColumn {
+                get {
+                    return this.columnshohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnshohra = base.Columns["shohra"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnshohra = new global::System.Data.DataColumn("shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnshohra);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RawyNameQueryTableRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RawyNameQueryTableRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -937,6 +1337,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class Counting_ShawaahedDataTable : global::System.Data.TypedTableBase<Counting_ShawaahedRow> {
+
+            private global::System.Data.DataColumn columnCount;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Counting_ShawaahedDataTable() {
+                this.TableName = "Counting_Shawaahed";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountColumn {
+                get {
+                    return this.columnCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCount = base.Columns["Count"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCount = new global::System.Data.DataColumn("Count", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCount);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Counting_ShawaahedRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Counting_ShawaahedRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -975,6 +1419,50 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TakhreegAndShawaheedCountDataTable : global::System.Data.TypedTableBase<TakhreegAndShawaheedCountRow> {
+
+            private global::System.Data.DataColumn columnCount;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TakhreegAndShawaheedCountDataTable() {
+                this.TableName = "TakhreegAndShawaheedCount";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountColumn {
+                get {
+                    return this.columnCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCount = base.Columns["Count"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCount = new global::System.Data.DataColumn("Count", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCount);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TakhreegAndShawaheedCountRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TakhreegAndShawaheedCountRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

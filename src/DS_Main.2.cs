@@ -64,6 +64,86 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class QuranAyaTakhreegDataTable : global::System.Data.TypedTableBase<QuranAyaTakhreegRow> {
+
+            private global::System.Data.DataColumn columnSora;
+
+            private global::System.Data.DataColumn columnAya;
+
+            private global::System.Data.DataColumn columnAyaNo;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public QuranAyaTakhreegDataTable() {
+                this.TableName = "QuranAyaTakhreeg";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SoraColumn {
+                get {
+                    return this.columnSora;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AyaColumn {
+                get {
+                    return this.columnAya;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AyaNoColumn {
+                get {
+                    return this.columnAyaNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSora = base.Columns["Sora"];
+                this.columnAya = base.Columns["Aya"];
+                this.columnAyaNo = base.Columns["AyaNo"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSora = new global::System.Data.DataColumn("Sora", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSora);
+                this.columnAya = new global::System.Data.DataColumn("Aya", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAya);
+                this.columnAyaNo = new global::System.Data.DataColumn("AyaNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAyaNo);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QuranAyaTakhreegRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(QuranAyaTakhreegRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -210,6 +290,86 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class RawyTargamaDataTable : global::System.Data.TypedTableBase<RawyTargamaRow> {
+
+            private global::System.Data.DataColumn columnTazheebElKamal;
+
+            private global::System.Data.DataColumn columnAsaba;
+
+            private global::System.Data.DataColumn columnAsad;
+
+            private global::System.Data.DataColumn columnAste3ab;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RawyTargamaDataTable() {
+                this.TableName = "RawyTargama";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TazheebElKamalColumn {
+                get {
+                    return this.columnTazheebElKamal;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AsabaColumn {
+                get {
+                    return this.columnAsaba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AsadColumn {
+                get {
+                    return this.columnAsad;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Aste3abColumn {
+                get {
+                    return this.columnAste3ab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTazheebElKamal = base.Columns["TazheebElKamal"];
+                this.columnAsaba = base.Columns["Asaba"];
+                this.columnAsad = base.Columns["Asad"];
+                this.columnAste3ab = base.Columns["Aste3ab"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTazheebElKamal = new global::System.Data.DataColumn("TazheebElKamal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTazheebElKamal);
+                this.columnAsaba = new global::System.Data.DataColumn("Asaba", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAsaba);
+                this.columnAsad = new global::System.Data.DataColumn("Asad", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAsad);
+                this.columnAste3ab = new global::System.Data.DataColumn("Aste3ab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAste3ab);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RawyTargamaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RawyTargamaRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -372,6 +532,38 @@ namespace DataEntityLayer {
         }
 
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SanadListForStatisticsDataTable : global::System.Data.TypedTableBase<SanadListForStatisticsRow> {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SanadListForStatisticsDataTable() {
+                this.TableName = "SanadListForStatistics";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SanadListForStatisticsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SanadListForStatisticsRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -388,6 +580,146 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class BooksCategorizedDataTable : global::System.Data.TypedTableBase<BooksCategorizedRow> {
+
+            private global::System.Data.DataColumn columnBookName;
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnAuthor;
+
+            private global::System.Data.DataColumn columnDeathDate;
+
+            private global::System.Data.DataColumn columnCatName;
+
+            private global::System.Data.DataColumn columnIsPrinted;
+
+            private global::System.Data.DataColumn columnCatID;
+
+            private global::System.Data.DataColumn columnAhadithcount;
+
+            private global::System.Data.DataColumn columnId;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BooksCategorizedDataTable() {
+                this.TableName = "BooksCategorized";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookNameColumn {
+                get {
+                    return this.columnBookName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorColumn {
+                get {
+                    return this.columnAuthor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathDateColumn {
+                get {
+                    return this.columnDeathDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CatNameColumn {
+                get {
+                    return this.columnCatName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPrintedColumn {
+                get {
+                    return this.columnIsPrinted;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CatIDColumn {
+                get {
+                    return this.columnCatID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AhadithcountColumn {
+                get {
+                    return this.columnAhadithcount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdColumn {
+                get {
+                    return this.columnId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnBookName = base.Columns["BookName"];
+                this.columnBookID = base.Columns["BookID"];
+                this.columnAuthor = base.Columns["Author"];
+                this.columnDeathDate = base.Columns["DeathDate"];
+                this.columnCatName = base.Columns["CatName"];
+                this.columnIsPrinted = base.Columns["IsPrinted"];
+                this.columnCatID = base.Columns["CatID"];
+                this.columnAhadithcount = base.Columns["Ahadithcount"];
+                this.columnId = base.Columns["Id"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnBookName = new global::System.Data.DataColumn("BookName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookName);
+                this.columnBookID = new global::System.Data.DataColumn("BookID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookID);
+                this.columnAuthor = new global::System.Data.DataColumn("Author", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthor);
+                this.columnDeathDate = new global::System.Data.DataColumn("DeathDate", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathDate);
+                this.columnCatName = new global::System.Data.DataColumn("CatName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCatName);
+                this.columnIsPrinted = new global::System.Data.DataColumn("IsPrinted", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPrinted);
+                this.columnCatID = new global::System.Data.DataColumn("CatID", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCatID);
+                this.columnAhadithcount = new global::System.Data.DataColumn("Ahadithcount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAhadithcount);
+                this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnId);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BooksCategorizedRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BooksCategorizedRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -594,6 +926,74 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HadithSanadDataTable : global::System.Data.TypedTableBase<HadithSanadRow> {
+
+            private global::System.Data.DataColumn columnSanadID;
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            private global::System.Data.DataColumn columnRank;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HadithSanadDataTable() {
+                this.TableName = "HadithSanad";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SanadIDColumn {
+                get {
+                    return this.columnSanadID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RankColumn {
+                get {
+                    return this.columnRank;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSanadID = base.Columns["SanadID"];
+                this.columnRawyID = base.Columns["RawyID"];
+                this.columnRank = base.Columns["Rank"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSanadID = new global::System.Data.DataColumn("SanadID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanadID);
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+                this.columnRank = new global::System.Data.DataColumn("Rank", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRank);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HadithSanadRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HadithSanadRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -651,6 +1051,74 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HadithHokmSanadDataTable : global::System.Data.TypedTableBase<HadithHokmSanadRow> {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnHokmtext;
+
+            private global::System.Data.DataColumn columnHokmType;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HadithHokmSanadDataTable() {
+                this.TableName = "HadithHokmSanad";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HokmtextColumn {
+                get {
+                    return this.columnHokmtext;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HokmTypeColumn {
+                get {
+                    return this.columnHokmType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnHokmtext = base.Columns["Hokmtext"];
+                this.columnHokmType = base.Columns["HokmType"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnHokmtext = new global::System.Data.DataColumn("Hokmtext", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHokmtext);
+                this.columnHokmType = new global::System.Data.DataColumn("HokmType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHokmType);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HadithHokmSanadRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HadithHokmSanadRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -728,6 +1196,98 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HadithSanadWithBHIDDataTable : global::System.Data.TypedTableBase<HadithSanadWithBHIDRow> {
+
+            private global::System.Data.DataColumn columnSanadID;
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            private global::System.Data.DataColumn columnShohra;
+
+            private global::System.Data.DataColumn columnRotba;
+
+            private global::System.Data.DataColumn columnRank;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HadithSanadWithBHIDDataTable() {
+                this.TableName = "HadithSanadWithBHID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SanadIDColumn {
+                get {
+                    return this.columnSanadID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShohraColumn {
+                get {
+                    return this.columnShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RotbaColumn {
+                get {
+                    return this.columnRotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RankColumn {
+                get {
+                    return this.columnRank;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSanadID = base.Columns["SanadID"];
+                this.columnRawyID = base.Columns["RawyID"];
+                this.columnShohra = base.Columns["Shohra"];
+                this.columnRotba = base.Columns["Rotba"];
+                this.columnRank = base.Columns["Rank"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSanadID = new global::System.Data.DataColumn("SanadID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanadID);
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+                this.columnShohra = new global::System.Data.DataColumn("Shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShohra);
+                this.columnRotba = new global::System.Data.DataColumn("Rotba", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRotba);
+                this.columnRank = new global::System.Data.DataColumn("Rank", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRank);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HadithSanadWithBHIDRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HadithSanadWithBHIDRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -853,6 +1413,146 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SanadAtrafForStatisticsDataTable : global::System.Data.TypedTableBase<SanadAtrafForStatisticsRow> {
+
+            private global::System.Data.DataColumn columnTaraf;
+
+            private global::System.Data.DataColumn columnBookName;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnSanadCount;
+
+            private global::System.Data.DataColumn columnHadithID;
+
+            private global::System.Data.DataColumn columnBookiD;
+
+            private global::System.Data.DataColumn columnAuthor;
+
+            private global::System.Data.DataColumn columnClusterID;
+
+            private global::System.Data.DataColumn columnSa7abyID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SanadAtrafForStatisticsDataTable() {
+                this.TableName = "SanadAtrafForStatistics";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TarafColumn {
+                get {
+                    return this.columnTaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookNameColumn {
+                get {
+                    return this.columnBookName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SanadCountColumn {
+                get {
+                    return this.columnSanadCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithIDColumn {
+                get {
+                    return this.columnHadithID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookiDColumn {
+                get {
+                    return this.columnBookiD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorColumn {
+                get {
+                    return this.columnAuthor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClusterIDColumn {
+                get {
+                    return this.columnClusterID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sa7abyIDColumn {
+                get {
+                    return this.columnSa7abyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTaraf = base.Columns["Taraf"];
+                this.columnBookName = base.Columns["BookName"];
+                this.columnID = base.Columns["ID"];
+                this.columnSanadCount = base.Columns["SanadCount"];
+                this.columnHadithID = base.Columns["HadithID"];
+                this.columnBookiD = base.Columns["BookiD"];
+                this.columnAuthor = base.Columns["Author"];
+                this.columnClusterID = base.Columns["ClusterID"];
+                this.columnSa7abyID = base.Columns["Sa7abyID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTaraf = new global::System.Data.DataColumn("Taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaraf);
+                this.columnBookName = new global::System.Data.DataColumn("BookName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookName);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnSanadCount = new global::System.Data.DataColumn("SanadCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanadCount);
+                this.columnHadithID = new global::System.Data.DataColumn("HadithID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHadithID);
+                this.columnBookiD = new global::System.Data.DataColumn("BookiD", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookiD);
+                this.columnAuthor = new global::System.Data.DataColumn("Author", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthor);
+                this.columnClusterID = new global::System.Data.DataColumn("ClusterID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClusterID);
+                this.columnSa7abyID = new global::System.Data.DataColumn("Sa7abyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSa7abyID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SanadAtrafForStatisticsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SanadAtrafForStatisticsRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -1053,6 +1753,98 @@ namespace DataEntityLayer {
         }
 
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class MasdarDetailsDataTable : global::System.Data.TypedTableBase<MasdarDetailsRow> {
+
+            private global::System.Data.DataColumn columnCounter;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnMarge3Name;
+
+            private global::System.Data.DataColumn columnBookShohra;
+
+            private global::System.Data.DataColumn columnCategory;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MasdarDetailsDataTable() {
+                this.TableName = "MasdarDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CounterColumn {
+                get {
+                    return this.columnCounter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Marge3NameColumn {
+                get {
+                    return this.columnMarge3Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookShohraColumn {
+                get {
+                    return this.columnBookShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryColumn {
+                get {
+                    return this.columnCategory;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCounter = base.Columns["Counter"];
+                this.columnID = base.Columns["ID"];
+                this.columnMarge3Name = base.Columns["Marge3Name"];
+                this.columnBookShohra = base.Columns["BookShohra"];
+                this.columnCategory = base.Columns["Category"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCounter = new global::System.Data.DataColumn("Counter", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCounter);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnMarge3Name = new global::System.Data.DataColumn("Marge3Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMarge3Name);
+                this.columnBookShohra = new global::System.Data.DataColumn("BookShohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookShohra);
+                this.columnCategory = new global::System.Data.DataColumn("Category", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCategory);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MasdarDetailsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MasdarDetailsRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -1242,6 +2034,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AlemTabkaDataTable : global::System.Data.TypedTableBase<AlemTabkaRow> {
+
+            private global::System.Data.DataColumn columnTabka;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlemTabkaDataTable() {
+                this.TableName = "AlemTabka";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TabkaColumn {
+                get {
+                    return this.columnTabka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTabka = base.Columns["Tabka"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTabka = new global::System.Data.DataColumn("Tabka", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabka);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlemTabkaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlemTabkaRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -1291,6 +2127,158 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class MosanefDetailsDataTable : global::System.Data.TypedTableBase<MosanefDetailsRow> {
+
+            private global::System.Data.DataColumn columnCounter;
+
+            private global::System.Data.DataColumn columnMosanefName;
+
+            private global::System.Data.DataColumn columnShohra;
+
+            private global::System.Data.DataColumn columnKonya;
+
+            private global::System.Data.DataColumn columnDeathYear;
+
+            private global::System.Data.DataColumn columnNasab;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnTextPart1;
+
+            private global::System.Data.DataColumn columnTextPart2;
+
+            private global::System.Data.DataColumn columnTextPart3;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MosanefDetailsDataTable() {
+                this.TableName = "MosanefDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CounterColumn {
+                get {
+                    return this.columnCounter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MosanefNameColumn {
+                get {
+                    return this.columnMosanefName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShohraColumn {
+                get {
+                    return this.columnShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KonyaColumn {
+                get {
+                    return this.columnKonya;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathYearColumn {
+                get {
+                    return this.columnDeathYear;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NasabColumn {
+                get {
+                    return this.columnNasab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextPart1Column {
+                get {
+                    return this.columnTextPart1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextPart2Column {
+                get {
+                    return this.columnTextPart2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextPart3Column {
+                get {
+                    return this.columnTextPart3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCounter = base.Columns["Counter"];
+                this.columnMosanefName = base.Columns["MosanefName"];
+                this.columnShohra = base.Columns["Shohra"];
+                this.columnKonya = base.Columns["Konya"];
+                this.columnDeathYear = base.Columns["DeathYear"];
+                this.columnNasab = base.Columns["Nasab"];
+                this.columnID = base.Columns["ID"];
+                this.columnTextPart1 = base.Columns["TextPart1"];
+                this.columnTextPart2 = base.Columns["TextPart2"];
+                this.columnTextPart3 = base.Columns["TextPart3"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCounter = new global::System.Data.DataColumn("Counter", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCounter);
+                this.columnMosanefName = new global::System.Data.DataColumn("MosanefName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMosanefName);
+                this.columnShohra = new global::System.Data.DataColumn("Shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShohra);
+                this.columnKonya = new global::System.Data.DataColumn("Konya", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKonya);
+                this.columnDeathYear = new global::System.Data.DataColumn("DeathYear", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathYear);
+                this.columnNasab = new global::System.Data.DataColumn("Nasab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNasab);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnTextPart1 = new global::System.Data.DataColumn("TextPart1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTextPart1);
+                this.columnTextPart2 = new global::System.Data.DataColumn("TextPart2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTextPart2);
+                this.columnTextPart3 = new global::System.Data.DataColumn("TextPart3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTextPart3);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MosanefDetailsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MosanefDetailsRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

@@ -46,6 +46,98 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class GetShyookhORTalameezByRawyIDDataTable : global::System.Data.TypedTableBase<GetShyookhORTalameezByRawyIDRow> {
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnKonya;
+
+            private global::System.Data.DataColumn columnNasab;
+
+            private global::System.Data.DataColumn columnLakab;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GetShyookhORTalameezByRawyIDDataTable() {
+                this.TableName = "GetShyookhORTalameezByRawyID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KonyaColumn {
+                get {
+                    return this.columnKonya;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NasabColumn {
+                get {
+                    return this.columnNasab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LakabColumn {
+                get {
+                    return this.columnLakab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnKonya = base.Columns["Konya"];
+                this.columnNasab = base.Columns["Nasab"];
+                this.columnLakab = base.Columns["Lakab"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnKonya = new global::System.Data.DataColumn("Konya", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKonya);
+                this.columnNasab = new global::System.Data.DataColumn("Nasab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNasab);
+                this.columnLakab = new global::System.Data.DataColumn("Lakab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLakab);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GetShyookhORTalameezByRawyIDRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GetShyookhORTalameezByRawyIDRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -171,6 +263,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HokmCountsByRawyidDataTable : global::System.Data.TypedTableBase<HokmCountsByRawyidRow> {
+
+            private global::System.Data.DataColumn columnc0;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HokmCountsByRawyidDataTable() {
+                this.TableName = "HokmCountsByRawyid";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn c0Column {
+                get {
+                    return this.columnc0;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnc0 = base.Columns["c0"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnc0 = new global::System.Data.DataColumn("c0", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnc0);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HokmCountsByRawyidRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HokmCountsByRawyidRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -210,6 +346,122 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class Aqwal3olmaaByRawyidDataTable : global::System.Data.TypedTableBase<Aqwal3olmaaByRawyidRow> {
+
+            private global::System.Data.DataColumn columnTabka;
+
+            private global::System.Data.DataColumn columnQawl;
+
+            private global::System.Data.DataColumn columnAlemName;
+
+            private global::System.Data.DataColumn columnAlemID;
+
+            private global::System.Data.DataColumn columnAlemWasf;
+
+            private global::System.Data.DataColumn columnAlemWafah;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Aqwal3olmaaByRawyidDataTable() {
+                this.TableName = "Aqwal3olmaaByRawyid";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TabkaColumn {
+                get {
+                    return this.columnTabka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QawlColumn {
+                get {
+                    return this.columnQawl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemNameColumn {
+                get {
+                    return this.columnAlemName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemIDColumn {
+                get {
+                    return this.columnAlemID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemWasfColumn {
+                get {
+                    return this.columnAlemWasf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemWafahColumn {
+                get {
+                    return this.columnAlemWafah;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTabka = base.Columns["Tabka"];
+                this.columnQawl = base.Columns["Qawl"];
+                this.columnAlemName = base.Columns["AlemName"];
+                this.columnAlemID = base.Columns["AlemID"];
+                this.columnAlemWasf = base.Columns["AlemWasf"];
+                this.columnAlemWafah = base.Columns["AlemWafah"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTabka = new global::System.Data.DataColumn("Tabka", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabka);
+                this.columnQawl = new global::System.Data.DataColumn("Qawl", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQawl);
+                this.columnAlemName = new global::System.Data.DataColumn("AlemName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemName);
+                this.columnAlemID = new global::System.Data.DataColumn("AlemID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemID);
+                this.columnAlemWasf = new global::System.Data.DataColumn("AlemWasf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemWasf);
+                this.columnAlemWafah = new global::System.Data.DataColumn("AlemWafah", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemWafah);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Aqwal3olmaaByRawyidRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Aqwal3olmaaByRawyidRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -386,6 +638,86 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AllAqwalByAlemIdDataTable : global::System.Data.TypedTableBase<AllAqwalByAlemIdRow> {
+
+            private global::System.Data.DataColumn columnQawl;
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            private global::System.Data.DataColumn columnRawyShohra;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllAqwalByAlemIdDataTable() {
+                this.TableName = "AllAqwalByAlemId";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QawlColumn {
+                get {
+                    return this.columnQawl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyShohraColumn {
+                get {
+                    return this.columnRawyShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnQawl = base.Columns["Qawl"];
+                this.columnRawyID = base.Columns["RawyID"];
+                this.columnRawyShohra = base.Columns["RawyShohra"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnQawl = new global::System.Data.DataColumn("Qawl", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQawl);
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+                this.columnRawyShohra = new global::System.Data.DataColumn("RawyShohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyShohra);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AllAqwalByAlemIdRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AllAqwalByAlemIdRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -485,6 +817,98 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AllMatchingAqwalDataTable : global::System.Data.TypedTableBase<AllMatchingAqwalRow> {
+
+            private global::System.Data.DataColumn columnQawl;
+
+            private global::System.Data.DataColumn columnid;
+
+            private global::System.Data.DataColumn columnshohra;
+
+            private global::System.Data.DataColumn columnname;
+
+            private global::System.Data.DataColumn columnalemid;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllMatchingAqwalDataTable() {
+                this.TableName = "AllMatchingAqwal";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QawlColumn {
+                get {
+                    return this.columnQawl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn shohraColumn {
+                get {
+                    return this.columnshohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nameColumn {
+                get {
+                    return this.columnname;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn alemidColumn {
+                get {
+                    return this.columnalemid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnQawl = base.Columns["Qawl"];
+                this.columnid = base.Columns["id"];
+                this.columnshohra = base.Columns["shohra"];
+                this.columnname = base.Columns["name"];
+                this.columnalemid = base.Columns["alemid"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnQawl = new global::System.Data.DataColumn("Qawl", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQawl);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnshohra = new global::System.Data.DataColumn("shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnshohra);
+                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnname);
+                this.columnalemid = new global::System.Data.DataColumn("alemid", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalemid);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AllMatchingAqwalRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AllMatchingAqwalRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -626,6 +1050,98 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class StatisticsAtrafDataTable : global::System.Data.TypedTableBase<StatisticsAtrafRow> {
+
+            private global::System.Data.DataColumn columntaraf;
+
+            private global::System.Data.DataColumn columnmok;
+
+            private global::System.Data.DataColumn columnsa7abacount;
+
+            private global::System.Data.DataColumn columnclusterid;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StatisticsAtrafDataTable() {
+                this.TableName = "StatisticsAtraf";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tarafColumn {
+                get {
+                    return this.columntaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn mokColumn {
+                get {
+                    return this.columnmok;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sa7abacountColumn {
+                get {
+                    return this.columnsa7abacount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clusteridColumn {
+                get {
+                    return this.columnclusterid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columntaraf = base.Columns["taraf"];
+                this.columnmok = base.Columns["mok"];
+                this.columnsa7abacount = base.Columns["sa7abacount"];
+                this.columnclusterid = base.Columns["clusterid"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columntaraf = new global::System.Data.DataColumn("taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntaraf);
+                this.columnmok = new global::System.Data.DataColumn("mok", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmok);
+                this.columnsa7abacount = new global::System.Data.DataColumn("sa7abacount", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsa7abacount);
+                this.columnclusterid = new global::System.Data.DataColumn("clusterid", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclusterid);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StatisticsAtrafRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(StatisticsAtrafRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -735,6 +1251,86 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class StatisticsHokmDataTable : global::System.Data.TypedTableBase<StatisticsHokmRow> {
+
+            private global::System.Data.DataColumn columntaraf;
+
+            private global::System.Data.DataColumn columnmok;
+
+            private global::System.Data.DataColumn columnclusterid;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StatisticsHokmDataTable() {
+                this.TableName = "StatisticsHokm";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tarafColumn {
+                get {
+                    return this.columntaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn mokColumn {
+                get {
+                    return this.columnmok;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clusteridColumn {
+                get {
+                    return this.columnclusterid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columntaraf = base.Columns["taraf"];
+                this.columnmok = base.Columns["mok"];
+                this.columnclusterid = base.Columns["clusterid"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columntaraf = new global::System.Data.DataColumn("taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntaraf);
+                this.columnmok = new global::System.Data.DataColumn("mok", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmok);
+                this.columnclusterid = new global::System.Data.DataColumn("clusterid", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclusterid);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StatisticsHokmRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(StatisticsHokmRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

@@ -250,6 +250,170 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class Marage3DetailsDataTable : global::System.Data.TypedTableBase<Marage3DetailsRow> {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnMarge3Name;
+
+            private global::System.Data.DataColumn columnAuthor;
+
+            private global::System.Data.DataColumn columnDeathYear;
+
+            private global::System.Data.DataColumn columnVolumeCount;
+
+            private global::System.Data.DataColumn columnPublishPlace;
+
+            private global::System.Data.DataColumn columnPublishCity;
+
+            private global::System.Data.DataColumn columnPublishDate;
+
+            private global::System.Data.DataColumn columnPrintNo;
+
+            private global::System.Data.DataColumn columnInspector;
+
+            private global::System.Data.DataColumn columnCounter;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Marage3DetailsDataTable() {
+                this.TableName = "Marage3Details";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Marge3NameColumn {
+                get {
+                    return this.columnMarge3Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorColumn {
+                get {
+                    return this.columnAuthor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathYearColumn {
+                get {
+                    return this.columnDeathYear;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeCountColumn {
+                get {
+                    return this.columnVolumeCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublishPlaceColumn {
+                get {
+                    return this.columnPublishPlace;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublishCityColumn {
+                get {
+                    return this.columnPublishCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PublishDateColumn {
+                get {
+                    return this.columnPublishDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrintNoColumn {
+                get {
+                    return this.columnPrintNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InspectorColumn {
+                get {
+                    return this.columnInspector;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CounterColumn {
+                get {
+                    return this.columnCounter;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnMarge3Name = base.Columns["Marge3Name"];
+                this.columnAuthor = base.Columns["Author"];
+                this.columnDeathYear = base.Columns["DeathYear"];
+                this.columnVolumeCount = base.Columns["VolumeCount"];
+                this.columnPublishPlace = base.Columns["PublishPlace"];
+                this.columnPublishCity = base.Columns["PublishCity"];
+                this.columnPublishDate = base.Columns["PublishDate"];
+                this.columnPrintNo = base.Columns["PrintNo"];
+                this.columnInspector = base.Columns["Inspector"];
+                this.columnCounter = base.Columns["Counter"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnMarge3Name = new global::System.Data.DataColumn("Marge3Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMarge3Name);
+                this.columnAuthor = new global::System.Data.DataColumn("Author", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthor);
+                this.columnDeathYear = new global::System.Data.DataColumn("DeathYear", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathYear);
+                this.columnVolumeCount = new global::System.Data.DataColumn("VolumeCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVolumeCount);
+                this.columnPublishPlace = new global::System.Data.DataColumn("PublishPlace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublishPlace);
+                this.columnPublishCity = new global::System.Data.DataColumn("PublishCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublishCity);
+                this.columnPublishDate = new global::System.Data.DataColumn("PublishDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPublishDate);
+                this.columnPrintNo = new global::System.Data.DataColumn("PrintNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintNo);
+                this.columnInspector = new global::System.Data.DataColumn("Inspector", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInspector);
+                this.columnCounter = new global::System.Data.DataColumn("Counter", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCounter);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Marage3DetailsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Marage3DetailsRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class Marage3DetailsRow : global::System.Data.DataRow {
@@ -539,6 +703,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DistinctTabkaDataTable : global::System.Data.TypedTableBase<DistinctTabkaRow> {
+
+            private global::System.Data.DataColumn columnTabka;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DistinctTabkaDataTable() {
+                this.TableName = "DistinctTabka";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TabkaColumn {
+                get {
+                    return this.columnTabka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTabka = base.Columns["Tabka"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTabka = new global::System.Data.DataColumn("Tabka", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabka);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DistinctTabkaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DistinctTabkaRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class DistinctTabkaRow : global::System.Data.DataRow {
@@ -577,6 +785,50 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DistinctBaladEkamaDataTable : global::System.Data.TypedTableBase<DistinctBaladEkamaRow> {
+
+            private global::System.Data.DataColumn columnValue;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DistinctBaladEkamaDataTable() {
+                this.TableName = "DistinctBaladEkama";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnValue = base.Columns["Value"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DistinctBaladEkamaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DistinctBaladEkamaRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -617,6 +869,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DistinctBaladWafaaDataTable : global::System.Data.TypedTableBase<DistinctBaladWafaaRow> {
+
+            private global::System.Data.DataColumn columnValue;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DistinctBaladWafaaDataTable() {
+                this.TableName = "DistinctBaladWafaa";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnValue = base.Columns["Value"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DistinctBaladWafaaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DistinctBaladWafaaRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class DistinctBaladWafaaRow : global::System.Data.DataRow {
@@ -655,6 +951,122 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class Word_DetailsInMo3gamDataTable : global::System.Data.TypedTableBase<Word_DetailsInMo3gamRow> {
+
+            private global::System.Data.DataColumn columnElMo7eetData;
+
+            private global::System.Data.DataColumn columnElFaaqData;
+
+            private global::System.Data.DataColumn columnElSa7a7;
+
+            private global::System.Data.DataColumn columnElNehay;
+
+            private global::System.Data.DataColumn columnLesan;
+
+            private global::System.Data.DataColumn columnTahzeeb;
+
+            private global::System.Data.DataColumn columnwnote;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Word_DetailsInMo3gamDataTable() {
+                this.TableName = "Word_DetailsInMo3gam";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElMo7eetDataColumn {
+                get {
+                    return this.columnElMo7eetData;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElFaaqDataColumn {
+                get {
+                    return this.columnElFaaqData;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElSa7a7Column {
+                get {
+                    return this.columnElSa7a7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElNehayColumn {
+                get {
+                    return this.columnElNehay;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LesanColumn {
+                get {
+                    return this.columnLesan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TahzeebColumn {
+                get {
+                    return this.columnTahzeeb;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn wnoteColumn {
+                get {
+                    return this.columnwnote;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnElMo7eetData = base.Columns["ElMo7eetData"];
+                this.columnElFaaqData = base.Columns["ElFaaqData"];
+                this.columnElSa7a7 = base.Columns["ElSa7a7"];
+                this.columnElNehay = base.Columns["ElNehay"];
+                this.columnLesan = base.Columns["Lesan"];
+                this.columnTahzeeb = base.Columns["Tahzeeb"];
+                this.columnwnote = base.Columns["wnote"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnElMo7eetData = new global::System.Data.DataColumn("ElMo7eetData", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElMo7eetData);
+                this.columnElFaaqData = new global::System.Data.DataColumn("ElFaaqData", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElFaaqData);
+                this.columnElSa7a7 = new global::System.Data.DataColumn("ElSa7a7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElSa7a7);
+                this.columnElNehay = new global::System.Data.DataColumn("ElNehay", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnElNehay);
+                this.columnLesan = new global::System.Data.DataColumn("Lesan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLesan);
+                this.columnTahzeeb = new global::System.Data.DataColumn("Tahzeeb", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTahzeeb);
+                this.columnwnote = new global::System.Data.DataColumn("wnote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwnote);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Word_DetailsInMo3gamRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Word_DetailsInMo3gamRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -841,6 +1253,122 @@ namespace DataEntityLayer {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetwnoteNull() {
                 this[this.tableWord_DetailsInMo3gam.wnoteColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class ClusterByBookIDsDataTable : global::System.Data.TypedTableBase<ClusterByBookIDsRow> {
+
+            private global::System.Data.DataColumn columnTaraf;
+
+            private global::System.Data.DataColumn columnE7ala;
+
+            private global::System.Data.DataColumn columnHID;
+
+            private global::System.Data.DataColumn columnBookName;
+
+            private global::System.Data.DataColumn columnAuthor;
+
+            private global::System.Data.DataColumn columnDeathDate;
+
+            private global::System.Data.DataColumn columnBookId;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ClusterByBookIDsDataTable() {
+                this.TableName = "ClusterByBookIDs";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TarafColumn {
+                get {
+                    return this.columnTaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn E7alaColumn {
+                get {
+                    return this.columnE7ala;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HIDColumn {
+                get {
+                    return this.columnHID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookNameColumn {
+                get {
+                    return this.columnBookName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorColumn {
+                get {
+                    return this.columnAuthor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathDateColumn {
+                get {
+                    return this.columnDeathDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIdColumn {
+                get {
+                    return this.columnBookId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTaraf = base.Columns["Taraf"];
+                this.columnE7ala = base.Columns["E7ala"];
+                this.columnHID = base.Columns["HID"];
+                this.columnBookName = base.Columns["BookName"];
+                this.columnAuthor = base.Columns["Author"];
+                this.columnDeathDate = base.Columns["DeathDate"];
+                this.columnBookId = base.Columns["BookId"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTaraf = new global::System.Data.DataColumn("Taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaraf);
+                this.columnE7ala = new global::System.Data.DataColumn("E7ala", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE7ala);
+                this.columnHID = new global::System.Data.DataColumn("HID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHID);
+                this.columnBookName = new global::System.Data.DataColumn("BookName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookName);
+                this.columnAuthor = new global::System.Data.DataColumn("Author", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthor);
+                this.columnDeathDate = new global::System.Data.DataColumn("DeathDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathDate);
+                this.columnBookId = new global::System.Data.DataColumn("BookId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookId);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ClusterByBookIDsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ClusterByBookIDsRow);
             }
         }
 

@@ -5,9 +5,217 @@ namespace DataEntityLayer {
     public partial class DS_Main : global::System.Data.DataSet {
 
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TakhreegDataTable : global::System.Data.TypedTableBase<TakhreegRow> {
+
+            private global::System.Data.DataColumn columnClusterID;
+
+            private global::System.Data.DataColumn columnTakhreeg;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnTaraf;
+
+            private global::System.Data.DataColumn columnBookName;
+
+            private global::System.Data.DataColumn columnHID;
+
+            private global::System.Data.DataColumn columnE7ala;
+
+            private global::System.Data.DataColumn columnAuthor;
+
+            private global::System.Data.DataColumn columnDeathDate;
+
+            private global::System.Data.DataColumn columnIsPrinted;
+
+            private global::System.Data.DataColumn columnPK;
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnRawyShohra;
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TakhreegDataTable() {
+                this.TableName = "Takhreeg";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClusterIDColumn {
+                get {
+                    return this.columnClusterID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakhreegColumn {
+                get {
+                    return this.columnTakhreeg;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TarafColumn {
+                get {
+                    return this.columnTaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookNameColumn {
+                get {
+                    return this.columnBookName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HIDColumn {
+                get {
+                    return this.columnHID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn E7alaColumn {
+                get {
+                    return this.columnE7ala;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorColumn {
+                get {
+                    return this.columnAuthor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeathDateColumn {
+                get {
+                    return this.columnDeathDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsPrintedColumn {
+                get {
+                    return this.columnIsPrinted;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PKColumn {
+                get {
+                    return this.columnPK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyShohraColumn {
+                get {
+                    return this.columnRawyShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnClusterID = base.Columns["ClusterID"];
+                this.columnTakhreeg = base.Columns["Takhreeg"];
+                this.columnID = base.Columns["ID"];
+                this.columnTaraf = base.Columns["Taraf"];
+                this.columnBookName = base.Columns["BookName"];
+                this.columnHID = base.Columns["HID"];
+                this.columnE7ala = base.Columns["E7ala"];
+                this.columnAuthor = base.Columns["Author"];
+                this.columnDeathDate = base.Columns["DeathDate"];
+                this.columnIsPrinted = base.Columns["IsPrinted"];
+                this.columnPK = base.Columns["PK"];
+                this.columnBookID = base.Columns["BookID"];
+                this.columnRawyShohra = base.Columns["RawyShohra"];
+                this.columnRawyID = base.Columns["RawyID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnClusterID = new global::System.Data.DataColumn("ClusterID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClusterID);
+                this.columnTakhreeg = new global::System.Data.DataColumn("Takhreeg", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakhreeg);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnTaraf = new global::System.Data.DataColumn("Taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaraf);
+                this.columnBookName = new global::System.Data.DataColumn("BookName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookName);
+                this.columnHID = new global::System.Data.DataColumn("HID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHID);
+                this.columnE7ala = new global::System.Data.DataColumn("E7ala", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE7ala);
+                this.columnAuthor = new global::System.Data.DataColumn("Author", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthor);
+                this.columnDeathDate = new global::System.Data.DataColumn("DeathDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeathDate);
+                this.columnIsPrinted = new global::System.Data.DataColumn("IsPrinted", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsPrinted);
+                this.columnPK = new global::System.Data.DataColumn("PK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPK);
+                this.columnBookID = new global::System.Data.DataColumn("BookID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookID);
+                this.columnRawyShohra = new global::System.Data.DataColumn("RawyShohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyShohra);
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TakhreegRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TakhreegRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class TakhreegRow : global::System.Data.DataRow {
+
+            private TakhreegDataTable tableTakhreeg;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TakhreegRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTakhreeg = ((TakhreegDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ClusterID {
@@ -181,6 +389,74 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class KeyValueDataTable : global::System.Data.TypedTableBase<KeyValueRow> {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnValue;
+
+            private global::System.Data.DataColumn columnType;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KeyValueDataTable() {
+                this.TableName = "KeyValue";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnValue = base.Columns["Value"];
+                this.columnType = base.Columns["Type"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValue);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KeyValueRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KeyValueRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -270,6 +546,98 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SanadListDataTable : global::System.Data.TypedTableBase<SanadListRow> {
+
+            private global::System.Data.DataColumn columnSanadID;
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            private global::System.Data.DataColumn columnRank;
+
+            private global::System.Data.DataColumn columnRotba;
+
+            private global::System.Data.DataColumn columnShohra;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SanadListDataTable() {
+                this.TableName = "SanadList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SanadIDColumn {
+                get {
+                    return this.columnSanadID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RankColumn {
+                get {
+                    return this.columnRank;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RotbaColumn {
+                get {
+                    return this.columnRotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShohraColumn {
+                get {
+                    return this.columnShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSanadID = base.Columns["SanadID"];
+                this.columnRawyID = base.Columns["RawyID"];
+                this.columnRank = base.Columns["Rank"];
+                this.columnRotba = base.Columns["Rotba"];
+                this.columnShohra = base.Columns["Shohra"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSanadID = new global::System.Data.DataColumn("SanadID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanadID);
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+                this.columnRank = new global::System.Data.DataColumn("Rank", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRank);
+                this.columnRotba = new global::System.Data.DataColumn("Rotba", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRotba);
+                this.columnShohra = new global::System.Data.DataColumn("Shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShohra);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SanadListRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SanadListRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -410,6 +778,146 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class BookCompareDataTable : global::System.Data.TypedTableBase<BookCompareRow> {
+
+            private global::System.Data.DataColumn columnMokararatCount;
+
+            private global::System.Data.DataColumn columnTaraf;
+
+            private global::System.Data.DataColumn columnModo3_1;
+
+            private global::System.Data.DataColumn columnModo3_2;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnClusterID;
+
+            private global::System.Data.DataColumn columnHadithID;
+
+            private global::System.Data.DataColumn columnEhala;
+
+            private global::System.Data.DataColumn columnSa7abyName;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BookCompareDataTable() {
+                this.TableName = "BookCompare";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MokararatCountColumn {
+                get {
+                    return this.columnMokararatCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TarafColumn {
+                get {
+                    return this.columnTaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Modo3_1Column {
+                get {
+                    return this.columnModo3_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Modo3_2Column {
+                get {
+                    return this.columnModo3_2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClusterIDColumn {
+                get {
+                    return this.columnClusterID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithIDColumn {
+                get {
+                    return this.columnHadithID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EhalaColumn {
+                get {
+                    return this.columnEhala;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sa7abyNameColumn {
+                get {
+                    return this.columnSa7abyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMokararatCount = base.Columns["MokararatCount"];
+                this.columnTaraf = base.Columns["Taraf"];
+                this.columnModo3_1 = base.Columns["Modo3_1"];
+                this.columnModo3_2 = base.Columns["Modo3_2"];
+                this.columnID = base.Columns["ID"];
+                this.columnClusterID = base.Columns["ClusterID"];
+                this.columnHadithID = base.Columns["HadithID"];
+                this.columnEhala = base.Columns["Ehala"];
+                this.columnSa7abyName = base.Columns["Sa7abyName"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMokararatCount = new global::System.Data.DataColumn("MokararatCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMokararatCount);
+                this.columnTaraf = new global::System.Data.DataColumn("Taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaraf);
+                this.columnModo3_1 = new global::System.Data.DataColumn("Modo3_1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModo3_1);
+                this.columnModo3_2 = new global::System.Data.DataColumn("Modo3_2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModo3_2);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnClusterID = new global::System.Data.DataColumn("ClusterID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClusterID);
+                this.columnHadithID = new global::System.Data.DataColumn("HadithID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHadithID);
+                this.columnEhala = new global::System.Data.DataColumn("Ehala", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEhala);
+                this.columnSa7abyName = new global::System.Data.DataColumn("Sa7abyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSa7abyName);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BookCompareRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BookCompareRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -1008,6 +1516,37 @@ namespace DataEntityLayer {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CategoryRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BlockRowChangeEvent : global::System.EventArgs {
+
+            private BlockRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BlockRowChangeEvent(BlockRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BlockRow Row {
                 get {
                     return this.eventRow;
                 }

@@ -10,7 +10,141 @@ namespace DataEntityLayer {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BlockDataTable : global::System.Data.TypedTableBase<BlockRow> {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnBookName;
+
+            private global::System.Data.DataColumn columnPageNumber;
+
+            private global::System.Data.DataColumn columnBlockText;
+
+            private global::System.Data.DataColumn columnBlockType;
+
+            private global::System.Data.DataColumn columnBlockID;
+
+            private global::System.Data.DataColumn columnBlockGenre;
+
+            private global::System.Data.DataColumn columnHadithNumber;
+
+            private global::System.Data.DataColumn columnBookAuthor;
+
+            private global::System.Data.DataColumn columnHadithEhala;
+
+            private global::System.Data.DataColumn columnHadithTakhreeg;
+
+            private global::System.Data.DataColumn columnHadithTaraf;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BlockDataTable() {
+                this.TableName = "Block";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookNameColumn {
+                get {
+                    return this.columnBookName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PageNumberColumn {
+                get {
+                    return this.columnPageNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlockTextColumn {
+                get {
+                    return this.columnBlockText;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlockTypeColumn {
+                get {
+                    return this.columnBlockType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlockIDColumn {
+                get {
+                    return this.columnBlockID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlockGenreColumn {
+                get {
+                    return this.columnBlockGenre;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithNumberColumn {
+                get {
+                    return this.columnHadithNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookAuthorColumn {
+                get {
+                    return this.columnBookAuthor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithEhalaColumn {
+                get {
+                    return this.columnHadithEhala;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithTakhreegColumn {
+                get {
+                    return this.columnHadithTakhreeg;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithTarafColumn {
+                get {
+                    return this.columnHadithTaraf;
+                }
+            }
+
+            public event BlockRowChangeEventHandler BlockRowChanging;
+
+            public event BlockRowChangeEventHandler BlockRowChanged;
+
+            public event BlockRowChangeEventHandler BlockRowDeleting;
+
+            public event BlockRowChangeEventHandler BlockRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
@@ -180,7 +314,160 @@ namespace DataEntityLayer {
                 return type;
             }
         }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class BookDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BookDataTable() {
+                this.TableName = "Book";
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HadithDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HadithDataTable() {
+                this.TableName = "Hadith";
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class ClusterAhadithDataTable : global::System.Data.DataTable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ClusterAhadithDataTable() {
+                this.TableName = "ClusterAhadith";
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+            }
+        }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class CategoryDataTable : global::System.Data.TypedTableBase<CategoryRow> {
+
+            private global::System.Data.DataColumn columnCatName;
+
+            private global::System.Data.DataColumn columnpriority;
+
+            private global::System.Data.DataColumn columnCatID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CategoryDataTable() {
+                this.TableName = "Category";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CatNameColumn {
+                get {
+                    return this.columnCatName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn priorityColumn {
+                get {
+                    return this.columnpriority;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CatIDColumn {
+                get {
+                    return this.columnCatID;
+                }
+            }
+
+            public event CategoryRowChangeEventHandler CategoryRowChanging;
+
+            public event CategoryRowChangeEventHandler CategoryRowChanged;
+
+            public event CategoryRowChangeEventHandler CategoryRowDeleting;
+
+            public event CategoryRowChangeEventHandler CategoryRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCatName = base.Columns["CatName"];
+                this.columnpriority = base.Columns["priority"];
+                this.columnCatID = base.Columns["CatID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCatName = new global::System.Data.DataColumn("CatName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCatName);
+                this.columnpriority = new global::System.Data.DataColumn("priority", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpriority);
+                this.columnCatID = new global::System.Data.DataColumn("CatID", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCatID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CategoryRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CategoryRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CategoryRowChanged != null)) {
+                    this.CategoryRowChanged(this, new CategoryRowChangeEvent(((CategoryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CategoryRowChanging != null)) {
+                    this.CategoryRowChanging(this, new CategoryRowChangeEvent(((CategoryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CategoryRowDeleted != null)) {
+                    this.CategoryRowDeleted(this, new CategoryRowChangeEvent(((CategoryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CategoryRowDeleting != null)) {
+                    this.CategoryRowDeleting(this, new CategoryRowChangeEvent(((CategoryRow)(e.Row)), e.Action));
+                }
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -255,6 +542,86 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class ClusterDataTable : global::System.Data.TypedTableBase<ClusterRow> {
+
+            private global::System.Data.DataColumn columnClusterID;
+
+            private global::System.Data.DataColumn columnpk_guide;
+
+            private global::System.Data.DataColumn columnSonaType;
+
+            private global::System.Data.DataColumn columnSa7abaCount;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ClusterDataTable() {
+                this.TableName = "Cluster";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClusterIDColumn {
+                get {
+                    return this.columnClusterID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pk_guideColumn {
+                get {
+                    return this.columnpk_guide;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SonaTypeColumn {
+                get {
+                    return this.columnSonaType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sa7abaCountColumn {
+                get {
+                    return this.columnSa7abaCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnClusterID = base.Columns["ClusterID"];
+                this.columnpk_guide = base.Columns["pk_guide"];
+                this.columnSonaType = base.Columns["SonaType"];
+                this.columnSa7abaCount = base.Columns["Sa7abaCount"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnClusterID = new global::System.Data.DataColumn("ClusterID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClusterID);
+                this.columnpk_guide = new global::System.Data.DataColumn("pk_guide", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpk_guide);
+                this.columnSonaType = new global::System.Data.DataColumn("SonaType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSonaType);
+                this.columnSa7abaCount = new global::System.Data.DataColumn("Sa7abaCount", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSa7abaCount);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ClusterRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ClusterRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -334,6 +701,146 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HadithDBDataTable : global::System.Data.TypedTableBase<HadithDBRow> {
+
+            private global::System.Data.DataColumn columnPK;
+
+            private global::System.Data.DataColumn columnHadithID;
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnEhala;
+
+            private global::System.Data.DataColumn columnHadithType;
+
+            private global::System.Data.DataColumn columnpk_related;
+
+            private global::System.Data.DataColumn columnTaraf;
+
+            private global::System.Data.DataColumn columnsa7abyID;
+
+            private global::System.Data.DataColumn columnClusterID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HadithDBDataTable() {
+                this.TableName = "HadithDB";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PKColumn {
+                get {
+                    return this.columnPK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithIDColumn {
+                get {
+                    return this.columnHadithID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EhalaColumn {
+                get {
+                    return this.columnEhala;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithTypeColumn {
+                get {
+                    return this.columnHadithType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pk_relatedColumn {
+                get {
+                    return this.columnpk_related;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TarafColumn {
+                get {
+                    return this.columnTaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sa7abyIDColumn {
+                get {
+                    return this.columnsa7abyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClusterIDColumn {
+                get {
+                    return this.columnClusterID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPK = base.Columns["PK"];
+                this.columnHadithID = base.Columns["HadithID"];
+                this.columnBookID = base.Columns["BookID"];
+                this.columnEhala = base.Columns["Ehala"];
+                this.columnHadithType = base.Columns["HadithType"];
+                this.columnpk_related = base.Columns["pk_related"];
+                this.columnTaraf = base.Columns["Taraf"];
+                this.columnsa7abyID = base.Columns["sa7abyID"];
+                this.columnClusterID = base.Columns["ClusterID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPK = new global::System.Data.DataColumn("PK", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPK);
+                this.columnHadithID = new global::System.Data.DataColumn("HadithID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHadithID);
+                this.columnBookID = new global::System.Data.DataColumn("BookID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookID);
+                this.columnEhala = new global::System.Data.DataColumn("Ehala", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEhala);
+                this.columnHadithType = new global::System.Data.DataColumn("HadithType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHadithType);
+                this.columnpk_related = new global::System.Data.DataColumn("pk_related", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpk_related);
+                this.columnTaraf = new global::System.Data.DataColumn("Taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaraf);
+                this.columnsa7abyID = new global::System.Data.DataColumn("sa7abyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsa7abyID);
+                this.columnClusterID = new global::System.Data.DataColumn("ClusterID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClusterID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HadithDBRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HadithDBRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -509,6 +1016,62 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HokmDataTable : global::System.Data.TypedTableBase<HokmRow> {
+
+            private global::System.Data.DataColumn columnHokmID;
+
+            private global::System.Data.DataColumn columnHokmtext;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HokmDataTable() {
+                this.TableName = "Hokm";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HokmIDColumn {
+                get {
+                    return this.columnHokmID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HokmtextColumn {
+                get {
+                    return this.columnHokmtext;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnHokmID = base.Columns["HokmID"];
+                this.columnHokmtext = base.Columns["Hokmtext"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnHokmID = new global::System.Data.DataColumn("HokmID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHokmID);
+                this.columnHokmtext = new global::System.Data.DataColumn("Hokmtext", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHokmtext);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HokmRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HokmRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -552,6 +1115,422 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class RawyDataTable : global::System.Data.TypedTableBase<RawyRow> {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnShohra;
+
+            private global::System.Data.DataColumn columnIsMale;
+
+            private global::System.Data.DataColumn columnBadeel;
+
+            private global::System.Data.DataColumn columnRotba;
+
+            private global::System.Data.DataColumn columnTabka;
+
+            private global::System.Data.DataColumn columnEkhtelat;
+
+            private global::System.Data.DataColumn columnDateOfBirth;
+
+            private global::System.Data.DataColumn columnDateOfDeath;
+
+            private global::System.Data.DataColumn columnAge;
+
+            private global::System.Data.DataColumn columnBokhary;
+
+            private global::System.Data.DataColumn columnMoslem;
+
+            private global::System.Data.DataColumn columnNewID;
+
+            private global::System.Data.DataColumn columnMarweyaat;
+
+            private global::System.Data.DataColumn columnSohba;
+
+            private global::System.Data.DataColumn columnRNoSohba;
+
+            private global::System.Data.DataColumn columnMosalsal;
+
+            private global::System.Data.DataColumn columnRawyKonya;
+
+            private global::System.Data.DataColumn columnRawyLakab;
+
+            private global::System.Data.DataColumn columnRawyBaladEkama;
+
+            private global::System.Data.DataColumn columnRawyBaladWafa;
+
+            private global::System.Data.DataColumn columnRawySan3a;
+
+            private global::System.Data.DataColumn columnRawyWasf;
+
+            private global::System.Data.DataColumn columnRawyMazhab;
+
+            private global::System.Data.DataColumn columnRawyNasab;
+
+            private global::System.Data.DataColumn columnRawyWasfRotba;
+
+            private global::System.Data.DataColumn columnTadleese1;
+
+            private global::System.Data.DataColumn columnRawyMawaaly;
+
+            private global::System.Data.DataColumn columnRawyKaraba;
+
+            private global::System.Data.DataColumn columnIndex;
+
+            private global::System.Data.DataColumn columnTadleese;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RawyDataTable() {
+                this.TableName = "Rawy";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShohraColumn {
+                get {
+                    return this.columnShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsMaleColumn {
+                get {
+                    return this.columnIsMale;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BadeelColumn {
+                get {
+                    return this.columnBadeel;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RotbaColumn {
+                get {
+                    return this.columnRotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TabkaColumn {
+                get {
+                    return this.columnTabka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EkhtelatColumn {
+                get {
+                    return this.columnEkhtelat;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateOfBirthColumn {
+                get {
+                    return this.columnDateOfBirth;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateOfDeathColumn {
+                get {
+                    return this.columnDateOfDeath;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AgeColumn {
+                get {
+                    return this.columnAge;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BokharyColumn {
+                get {
+                    return this.columnBokhary;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoslemColumn {
+                get {
+                    return this.columnMoslem;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NewIDColumn {
+                get {
+                    return this.columnNewID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MarweyaatColumn {
+                get {
+                    return this.columnMarweyaat;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SohbaColumn {
+                get {
+                    return this.columnSohba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RNoSohbaColumn {
+                get {
+                    return this.columnRNoSohba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MosalsalColumn {
+                get {
+                    return this.columnMosalsal;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyKonyaColumn {
+                get {
+                    return this.columnRawyKonya;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyLakabColumn {
+                get {
+                    return this.columnRawyLakab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyBaladEkamaColumn {
+                get {
+                    return this.columnRawyBaladEkama;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyBaladWafaColumn {
+                get {
+                    return this.columnRawyBaladWafa;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawySan3aColumn {
+                get {
+                    return this.columnRawySan3a;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyWasfColumn {
+                get {
+                    return this.columnRawyWasf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyMazhabColumn {
+                get {
+                    return this.columnRawyMazhab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyNasabColumn {
+                get {
+                    return this.columnRawyNasab;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyWasfRotbaColumn {
+                get {
+                    return this.columnRawyWasfRotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Tadleese1Column {
+                get {
+                    return this.columnTadleese1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyMawaalyColumn {
+                get {
+                    return this.columnRawyMawaaly;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyKarabaColumn {
+                get {
+                    return this.columnRawyKaraba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IndexColumn {
+                get {
+                    return this.columnIndex;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TadleeseColumn {
+                get {
+                    return this.columnTadleese;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnName = base.Columns["Name"];
+                this.columnShohra = base.Columns["Shohra"];
+                this.columnIsMale = base.Columns["IsMale"];
+                this.columnBadeel = base.Columns["Badeel"];
+                this.columnRotba = base.Columns["Rotba"];
+                this.columnTabka = base.Columns["Tabka"];
+                this.columnEkhtelat = base.Columns["Ekhtelat"];
+                this.columnDateOfBirth = base.Columns["DateOfBirth"];
+                this.columnDateOfDeath = base.Columns["DateOfDeath"];
+                this.columnAge = base.Columns["Age"];
+                this.columnBokhary = base.Columns["Bokhary"];
+                this.columnMoslem = base.Columns["Moslem"];
+                this.columnNewID = base.Columns["NewID"];
+                this.columnMarweyaat = base.Columns["Marweyaat"];
+                this.columnSohba = base.Columns["Sohba"];
+                this.columnRNoSohba = base.Columns["RNoSohba"];
+                this.columnMosalsal = base.Columns["Mosalsal"];
+                this.columnRawyKonya = base.Columns["RawyKonya"];
+                this.columnRawyLakab = base.Columns["RawyLakab"];
+                this.columnRawyBaladEkama = base.Columns["RawyBaladEkama"];
+                this.columnRawyBaladWafa = base.Columns["RawyBaladWafa"];
+                this.columnRawySan3a = base.Columns["RawySan3a"];
+                this.columnRawyWasf = base.Columns["RawyWasf"];
+                this.columnRawyMazhab = base.Columns["RawyMazhab"];
+                this.columnRawyNasab = base.Columns["RawyNasab"];
+                this.columnRawyWasfRotba = base.Columns["RawyWasfRotba"];
+                this.columnTadleese1 = base.Columns["Tadleese1"];
+                this.columnRawyMawaaly = base.Columns["RawyMawaaly"];
+                this.columnRawyKaraba = base.Columns["RawyKaraba"];
+                this.columnIndex = base.Columns["Index"];
+                this.columnTadleese = base.Columns["Tadleese"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnShohra = new global::System.Data.DataColumn("Shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShohra);
+                this.columnIsMale = new global::System.Data.DataColumn("IsMale", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsMale);
+                this.columnBadeel = new global::System.Data.DataColumn("Badeel", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBadeel);
+                this.columnRotba = new global::System.Data.DataColumn("Rotba", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRotba);
+                this.columnTabka = new global::System.Data.DataColumn("Tabka", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabka);
+                this.columnEkhtelat = new global::System.Data.DataColumn("Ekhtelat", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEkhtelat);
+                this.columnDateOfBirth = new global::System.Data.DataColumn("DateOfBirth", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateOfBirth);
+                this.columnDateOfDeath = new global::System.Data.DataColumn("DateOfDeath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateOfDeath);
+                this.columnAge = new global::System.Data.DataColumn("Age", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAge);
+                this.columnBokhary = new global::System.Data.DataColumn("Bokhary", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBokhary);
+                this.columnMoslem = new global::System.Data.DataColumn("Moslem", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoslem);
+                this.columnNewID = new global::System.Data.DataColumn("NewID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNewID);
+                this.columnMarweyaat = new global::System.Data.DataColumn("Marweyaat", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMarweyaat);
+                this.columnSohba = new global::System.Data.DataColumn("Sohba", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSohba);
+                this.columnRNoSohba = new global::System.Data.DataColumn("RNoSohba", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRNoSohba);
+                this.columnMosalsal = new global::System.Data.DataColumn("Mosalsal", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMosalsal);
+                this.columnRawyKonya = new global::System.Data.DataColumn("RawyKonya", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyKonya);
+                this.columnRawyLakab = new global::System.Data.DataColumn("RawyLakab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyLakab);
+                this.columnRawyBaladEkama = new global::System.Data.DataColumn("RawyBaladEkama", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyBaladEkama);
+                this.columnRawyBaladWafa = new global::System.Data.DataColumn("RawyBaladWafa", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyBaladWafa);
+                this.columnRawySan3a = new global::System.Data.DataColumn("RawySan3a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawySan3a);
+                this.columnRawyWasf = new global::System.Data.DataColumn("RawyWasf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyWasf);
+                this.columnRawyMazhab = new global::System.Data.DataColumn("RawyMazhab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyMazhab);
+                this.columnRawyNasab = new global::System.Data.DataColumn("RawyNasab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyNasab);
+                this.columnRawyWasfRotba = new global::System.Data.DataColumn("RawyWasfRotba", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyWasfRotba);
+                this.columnTadleese1 = new global::System.Data.DataColumn("Tadleese1", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTadleese1);
+                this.columnRawyMawaaly = new global::System.Data.DataColumn("RawyMawaaly", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyMawaaly);
+                this.columnRawyKaraba = new global::System.Data.DataColumn("RawyKaraba", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyKaraba);
+                this.columnIndex = new global::System.Data.DataColumn("Index", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIndex);
+                this.columnTadleese = new global::System.Data.DataColumn("Tadleese", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTadleese);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RawyRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RawyRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

@@ -5,6 +5,134 @@ namespace DataEntityLayer {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DS_Main : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SearchHadithSequencedWordsDataTable : global::System.Data.TypedTableBase<SearchHadithSequencedWordsRow> {
+
+            private global::System.Data.DataColumn columnRawyID;
+
+            private global::System.Data.DataColumn columnRawyShohra;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnBookName;
+
+            private global::System.Data.DataColumn columnHadithID;
+
+            private global::System.Data.DataColumn columnEhala;
+
+            private global::System.Data.DataColumn columnTaraf;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchHadithSequencedWordsDataTable() {
+                this.TableName = "SearchHadithSequencedWords";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIDColumn {
+                get {
+                    return this.columnRawyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyShohraColumn {
+                get {
+                    return this.columnRawyShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookNameColumn {
+                get {
+                    return this.columnBookName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HadithIDColumn {
+                get {
+                    return this.columnHadithID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EhalaColumn {
+                get {
+                    return this.columnEhala;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TarafColumn {
+                get {
+                    return this.columnTaraf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRawyID = base.Columns["RawyID"];
+                this.columnRawyShohra = base.Columns["RawyShohra"];
+                this.columnID = base.Columns["ID"];
+                this.columnBookID = base.Columns["BookID"];
+                this.columnBookName = base.Columns["BookName"];
+                this.columnHadithID = base.Columns["HadithID"];
+                this.columnEhala = base.Columns["Ehala"];
+                this.columnTaraf = base.Columns["Taraf"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRawyID = new global::System.Data.DataColumn("RawyID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyID);
+                this.columnRawyShohra = new global::System.Data.DataColumn("RawyShohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyShohra);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnBookID = new global::System.Data.DataColumn("BookID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookID);
+                this.columnBookName = new global::System.Data.DataColumn("BookName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookName);
+                this.columnHadithID = new global::System.Data.DataColumn("HadithID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHadithID);
+                this.columnEhala = new global::System.Data.DataColumn("Ehala", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEhala);
+                this.columnTaraf = new global::System.Data.DataColumn("Taraf", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTaraf);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchHadithSequencedWordsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchHadithSequencedWordsRow);
+            }
+        }
+
         public partial class SearchHadithSequencedWordsRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -144,6 +272,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SearchPageSequencedWordsDataTable : global::System.Data.TypedTableBase<SearchPageSequencedWordsRow> {
+
+            private global::System.Data.DataColumn columnColumn1;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SearchPageSequencedWordsDataTable() {
+                this.TableName = "SearchPageSequencedWords";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column1Column {
+                get {
+                    return this.columnColumn1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnColumn1 = base.Columns["Column1"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnColumn1 = new global::System.Data.DataColumn("Column1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnColumn1);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SearchPageSequencedWordsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SearchPageSequencedWordsRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -192,6 +364,158 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AlemDetailsDataTable : global::System.Data.TypedTableBase<AlemDetailsRow> {
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnWafah;
+
+            private global::System.Data.DataColumn columnShohra;
+
+            private global::System.Data.DataColumn columnTabka;
+
+            private global::System.Data.DataColumn columnQual;
+
+            private global::System.Data.DataColumn columnAqwalCount;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnAlemID;
+
+            private global::System.Data.DataColumn columnWasfRotba;
+
+            private global::System.Data.DataColumn columnRawyId;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlemDetailsDataTable() {
+                this.TableName = "AlemDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WafahColumn {
+                get {
+                    return this.columnWafah;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShohraColumn {
+                get {
+                    return this.columnShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TabkaColumn {
+                get {
+                    return this.columnTabka;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QualColumn {
+                get {
+                    return this.columnQual;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AqwalCountColumn {
+                get {
+                    return this.columnAqwalCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemIDColumn {
+                get {
+                    return this.columnAlemID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WasfRotbaColumn {
+                get {
+                    return this.columnWasfRotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyIdColumn {
+                get {
+                    return this.columnRawyId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnName = base.Columns["Name"];
+                this.columnWafah = base.Columns["Wafah"];
+                this.columnShohra = base.Columns["Shohra"];
+                this.columnTabka = base.Columns["Tabka"];
+                this.columnQual = base.Columns["Qual"];
+                this.columnAqwalCount = base.Columns["AqwalCount"];
+                this.columnID = base.Columns["ID"];
+                this.columnAlemID = base.Columns["AlemID"];
+                this.columnWasfRotba = base.Columns["WasfRotba"];
+                this.columnRawyId = base.Columns["RawyId"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnWafah = new global::System.Data.DataColumn("Wafah", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWafah);
+                this.columnShohra = new global::System.Data.DataColumn("Shohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShohra);
+                this.columnTabka = new global::System.Data.DataColumn("Tabka", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabka);
+                this.columnQual = new global::System.Data.DataColumn("Qual", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQual);
+                this.columnAqwalCount = new global::System.Data.DataColumn("AqwalCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAqwalCount);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnAlemID = new global::System.Data.DataColumn("AlemID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemID);
+                this.columnWasfRotba = new global::System.Data.DataColumn("WasfRotba", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWasfRotba);
+                this.columnRawyId = new global::System.Data.DataColumn("RawyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyId);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlemDetailsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlemDetailsRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -476,6 +800,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AlemRotbaDataTable : global::System.Data.TypedTableBase<AlemRotbaRow> {
+
+            private global::System.Data.DataColumn columnalemrotba;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlemRotbaDataTable() {
+                this.TableName = "AlemRotba";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn alemrotbaColumn {
+                get {
+                    return this.columnalemrotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnalemrotba = base.Columns["alemrotba"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnalemrotba = new global::System.Data.DataColumn("alemrotba", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalemrotba);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlemRotbaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlemRotbaRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -519,6 +887,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AlemWafahDataTable : global::System.Data.TypedTableBase<AlemWafahRow> {
+
+            private global::System.Data.DataColumn columnWafah;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlemWafahDataTable() {
+                this.TableName = "AlemWafah";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WafahColumn {
+                get {
+                    return this.columnWafah;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnWafah = base.Columns["Wafah"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnWafah = new global::System.Data.DataColumn("Wafah", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWafah);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlemWafahRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlemWafahRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -560,6 +972,110 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AqwalSearchDataTable : global::System.Data.TypedTableBase<AqwalSearchRow> {
+
+            private global::System.Data.DataColumn columnQawl;
+
+            private global::System.Data.DataColumn columnRawyid;
+
+            private global::System.Data.DataColumn columnRawyShohra;
+
+            private global::System.Data.DataColumn columnAlemName;
+
+            private global::System.Data.DataColumn columnAlemId;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AqwalSearchDataTable() {
+                this.TableName = "AqwalSearch";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QawlColumn {
+                get {
+                    return this.columnQawl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyidColumn {
+                get {
+                    return this.columnRawyid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyShohraColumn {
+                get {
+                    return this.columnRawyShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemNameColumn {
+                get {
+                    return this.columnAlemName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AlemIdColumn {
+                get {
+                    return this.columnAlemId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnQawl = base.Columns["Qawl"];
+                this.columnRawyid = base.Columns["Rawyid"];
+                this.columnRawyShohra = base.Columns["RawyShohra"];
+                this.columnAlemName = base.Columns["AlemName"];
+                this.columnAlemId = base.Columns["AlemId"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnQawl = new global::System.Data.DataColumn("Qawl", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQawl);
+                this.columnRawyid = new global::System.Data.DataColumn("Rawyid", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyid);
+                this.columnRawyShohra = new global::System.Data.DataColumn("RawyShohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyShohra);
+                this.columnAlemName = new global::System.Data.DataColumn("AlemName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemName);
+                this.columnAlemId = new global::System.Data.DataColumn("AlemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAlemId);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AqwalSearchRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AqwalSearchRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -731,6 +1247,50 @@ namespace DataEntityLayer {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AlemWasfRotbaDataTable : global::System.Data.TypedTableBase<AlemWasfRotbaRow> {
+
+            private global::System.Data.DataColumn columnWasfRotba;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlemWasfRotbaDataTable() {
+                this.TableName = "AlemWasfRotba";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WasfRotbaColumn {
+                get {
+                    return this.columnWasfRotba;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnWasfRotba = base.Columns["WasfRotba"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnWasfRotba = new global::System.Data.DataColumn("WasfRotba", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWasfRotba);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlemWasfRotbaRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlemWasfRotbaRow);
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -772,6 +1332,110 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class HadithOrPageWordsDataTable : global::System.Data.TypedTableBase<HadithOrPageWordsRow> {
+
+            private global::System.Data.DataColumn columnBookID;
+
+            private global::System.Data.DataColumn columnBlockID;
+
+            private global::System.Data.DataColumn columnWord;
+
+            private global::System.Data.DataColumn columnWordRank;
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnWordIndex;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HadithOrPageWordsDataTable() {
+                this.TableName = "HadithOrPageWords";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BookIDColumn {
+                get {
+                    return this.columnBookID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlockIDColumn {
+                get {
+                    return this.columnBlockID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WordColumn {
+                get {
+                    return this.columnWord;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WordRankColumn {
+                get {
+                    return this.columnWordRank;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WordIndexColumn {
+                get {
+                    return this.columnWordIndex;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnBookID = base.Columns["BookID"];
+                this.columnBlockID = base.Columns["BlockID"];
+                this.columnWord = base.Columns["Word"];
+                this.columnWordRank = base.Columns["WordRank"];
+                this.columnID = base.Columns["ID"];
+                this.columnWordIndex = base.Columns["WordIndex"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnBookID = new global::System.Data.DataColumn("BookID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBookID);
+                this.columnBlockID = new global::System.Data.DataColumn("BlockID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBlockID);
+                this.columnWord = new global::System.Data.DataColumn("Word", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWord);
+                this.columnWordRank = new global::System.Data.DataColumn("WordRank", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWordRank);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnWordIndex = new global::System.Data.DataColumn("WordIndex", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWordIndex);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HadithOrPageWordsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HadithOrPageWordsRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -946,6 +1610,74 @@ namespace DataEntityLayer {
             }
         }
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AlemQawlDetailsDataTable : global::System.Data.TypedTableBase<AlemQawlDetailsRow> {
+
+            private global::System.Data.DataColumn columnQawl;
+
+            private global::System.Data.DataColumn columnRawyShohra;
+
+            private global::System.Data.DataColumn columnID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AlemQawlDetailsDataTable() {
+                this.TableName = "AlemQawlDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QawlColumn {
+                get {
+                    return this.columnQawl;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RawyShohraColumn {
+                get {
+                    return this.columnRawyShohra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnQawl = base.Columns["Qawl"];
+                this.columnRawyShohra = base.Columns["RawyShohra"];
+                this.columnID = base.Columns["ID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnQawl = new global::System.Data.DataColumn("Qawl", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQawl);
+                this.columnRawyShohra = new global::System.Data.DataColumn("RawyShohra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawyShohra);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AlemQawlDetailsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AlemQawlDetailsRow);
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
