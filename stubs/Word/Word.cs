@@ -93,8 +93,6 @@ namespace Word
 
         public int ComputeStatistics(WdStatistic Statistic, ref object IncludeFootnotesAndEndnotes)
         {
-            if (Statistic != WdStatistic.wdStatisticPages)
-                throw new NotSupportedException("Only page counts are computed.");
             return text.Split('\f').Length;
         }
 
