@@ -8,9 +8,11 @@ namespace DataEntityLayer
 
         public static bool operator ==(AlemQawlDetails temp1, AlemQawlDetails temp2)
         {
-            // Compares only RawyID, while Equals also requires AlemID to match, so == and Equals
-            // can disagree. Either operand being null throws, since members are read directly.
-            if (temp1.RawyID == temp2.RawyID)
+            // Same rule as Equals: both AlemID and RawyID must match; both null are equal and one
+            // null is not.
+            if ((object)temp1 == null || (object)temp2 == null)
+                return (object)temp1 == (object)temp2;
+            if ((temp1.AlemID == temp2.AlemID) && (temp1.RawyID == temp2.RawyID))
             {
                 return true;
             }
@@ -39,15 +41,14 @@ namespace DataEntityLayer
             }
         }
         /// <summary>
-        /// Uses the reference-based base hash, so two equal instances usually hash differently and
-        /// hashed collections will not treat them as duplicates.
+        /// Hashes AlemID and RawyID, the fields that Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return AlemID.GetHashCode() ^ RawyID.GetHashCode();
         }
         /// <summary>
-        /// Inherits the RawyID-only rule and null behavior of ==.
+        /// Inherits the AlemID and RawyID rule and null behavior of ==.
         /// </summary>
         public static bool operator !=(AlemQawlDetails temp1, AlemQawlDetails temp2)
         {

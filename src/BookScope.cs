@@ -3,8 +3,7 @@ using System;
 namespace DataEntityLayer
 {
     /// <summary>
-    /// Mawkoof is 3, which equals Hadith | Out, so a flag test for Hadith or Out also matches
-    /// Mawkoof.
+    /// Each scope is its own bit, so scopes can be combined and tested as flags.
     /// </summary>
     [Flags]
     public enum BookScope 
@@ -12,7 +11,7 @@ namespace DataEntityLayer
         All,
         Hadith=1,
         Out=2,
-        Mawkoof=3,
-        Maqtoo3=4
+        Mawkoof=4,
+        Maqtoo3=8
     }
 }

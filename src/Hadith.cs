@@ -149,7 +149,7 @@ namespace DataEntityLayer
         }
         /// <summary>
         /// Compares HadithID and BookID like the == operator, but a null obj with an empty HadithID
-        /// counts as equal.
+        /// counts as equal; any other null or non-Hadith obj is not equal.
         /// </summary>
         public override bool Equals(System.Object obj)
         {
@@ -161,12 +161,21 @@ namespace DataEntityLayer
                 {
                     return true;
                 }
+                if (!(obj is Hadith))
+                    return false;
                 if (HadithID == ((Hadith)obj).HadithID)
                 {
                     if (BookID == ((Hadith)obj).BookID)
                         return true;
                 }
                     return false;
+        }
+        /// <summary>
+        /// Hashes "BookID_HadithID", the fields that Equals compares.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ToString().GetHashCode();
         }
         /// <summary>
         /// Copies only the identity, page and cluster fields; Author, DeathDate, PrintFormat,

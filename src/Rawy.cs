@@ -39,21 +39,22 @@ namespace DataEntityLayer
         public int Marweyaat { get; set; }
         public int Offset { get; set; }
         /// <summary>
-        /// Two narrators are equal when their IDs match; any other field may differ. Passing a
-        /// non-Rawy object throws on the cast.
+        /// Two narrators are equal when their IDs match; any other field may differ. Null or a
+        /// non-Rawy object is not equal.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (!(obj is Rawy))
+                return false;
             Rawy x = (Rawy)obj;
             return this.ID.Equals(x.ID);
         }
         /// <summary>
-        /// Does not hash on ID alone, so equal narrators are not guaranteed matching hash codes and
-        /// hashed collections may treat them as distinct.
+        /// Hashes on ID alone, as Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ID.GetHashCode();
         }
 
         /// <summary>

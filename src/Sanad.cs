@@ -24,19 +24,20 @@ namespace DataEntityLayer
         }
 
         /// <summary>
-        /// Identity is SanadID alone; a non-Sanad argument throws on the cast, and null throws on
-        /// the property access.
+        /// Identity is SanadID alone; null or a non-Sanad argument is not equal.
         /// </summary>
         public override bool Equals(object obj)
         {
+            if (!(obj is Sanad))
+                return false;
             Sanad value = (Sanad)obj;
             return this.SanadID.Equals(value.SanadID);
         }
 
         public override int GetHashCode()
         {
-            // Not derived from SanadID, so two Sanads that are Equals can still hash differently.
-            return base.GetHashCode();
+            // Derived from SanadID, as Equals compares.
+            return SanadID.GetHashCode();
         }
 
         public int Compare(object x, object y)

@@ -155,8 +155,8 @@ namespace DataEntityLayer
         }
 
         /// <summary>
-        /// Closes without saving changes. Returns true whenever a document was held, even if Close
-        /// threw; my_doc keeps its reference afterwards.
+        /// Closes without saving changes. Returns true and lets go of my_doc when Close succeeds;
+        /// false when no document was held or Close threw.
         /// </summary>
         public bool CloseDoc()
         {
@@ -166,7 +166,8 @@ namespace DataEntityLayer
                 {
                     my_doc.Close(ref False, ref missing, ref missing);
                 }
-                catch { }
+                catch { return false; }
+                my_doc = null;
                 return true;
             }
 

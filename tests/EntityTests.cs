@@ -23,6 +23,7 @@ namespace DataEntityLayer.Tests
             Assert.True(a.Equals(b));
             Assert.False(a == MakeHadith("13", "345"));
             Assert.Equal("12_345", a.ToString());
+            Assert.Single(new HashSet<Hadith> { a, b });
 
             Hadith copy = a.Clone();
             Assert.True(copy == a);
@@ -46,17 +47,48 @@ namespace DataEntityLayer.Tests
             Assert.True(none == null);
             Assert.True(a != none);
             Assert.True(new Hadith { HadithID = "" }.Equals(null));
+            Assert.False(a.Equals(null));
+            Assert.False(a.Equals("12_345"));
         }
 
         [Fact]
-        public void SayingsCompareByRawyWithEqualsAlsoByAlem()
+        public void SayingsAreEqualByAlemAndRawy()
         {
             AlemQawlDetails a = new AlemQawlDetails { AlemID = 1, RawyID = 5 };
             AlemQawlDetails b = new AlemQawlDetails { AlemID = 2, RawyID = 5 };
-            Assert.True(a == b);
+            AlemQawlDetails same = new AlemQawlDetails { AlemID = 1, RawyID = 5 };
+            Assert.False(a == b);
             Assert.False(a.Equals(b));
-            Assert.True(a.Equals(new AlemQawlDetails { AlemID = 1, RawyID = 5 }));
+            Assert.True(a == same);
+            Assert.True(a.Equals(same));
             Assert.False(a.Equals("5"));
+
+            AlemQawlDetails none = null;
+            Assert.False(a == none);
+            Assert.True(none != a);
+            Assert.True(none == null);
+
+            Assert.Single(new HashSet<AlemQawlDetails> { a, same });
+        }
+
+        [Fact]
+        public void NarratorsAndChainsAreEqualByIDAndNeverToNullOrOtherTypes()
+        {
+            Assert.True(new Rawy { ID = 4, Rank = 1 }.Equals(new Rawy { ID = 4, Rank = 2 }));
+            Assert.False(new Rawy { ID = 4 }.Equals(null));
+            Assert.False(new Rawy { ID = 4 }.Equals(4));
+            Assert.True(new Sanad { SanadID = 9 }.Equals(new Sanad { SanadID = 9 }));
+            Assert.False(new Sanad { SanadID = 9 }.Equals(null));
+            Assert.False(new Sanad { SanadID = 9 }.Equals(new Rawy { ID = 9 }));
+        }
+
+        [Fact]
+        public void BookScopesAreSeparateFlags()
+        {
+            Assert.False(BookScope.Mawkoof.HasFlag(BookScope.Hadith));
+            Assert.False(BookScope.Mawkoof.HasFlag(BookScope.Out));
+            Assert.NotEqual(BookScope.Mawkoof, BookScope.Hadith | BookScope.Out);
+            Assert.True((BookScope.Hadith | BookScope.Maqtoo3).HasFlag(BookScope.Maqtoo3));
         }
 
         [Fact]
