@@ -36,8 +36,7 @@ namespace DataEntityLayer
             }
             else
             {
-                AlemQawlDetails tmp = (AlemQawlDetails)obj;
-                return ((tmp.AlemID == this.AlemID) && (tmp.RawyID == this.RawyID));
+                return ((temp.AlemID == this.AlemID) && (temp.RawyID == this.RawyID));
             }
         }
         /// <summary>

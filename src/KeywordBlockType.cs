@@ -94,7 +94,7 @@ namespace DataEntityLayer
         /// </summary>
         public override string ToString()
         {
-            System.Text.StringBuilder rowString = new System.Text.StringBuilder();
+            StringBuilder rowString = new StringBuilder();
             foreach (KeywordPageBlocks temp in PageBlocks)
                 rowString.Append(temp.ToString() + "^");
            

@@ -43,9 +43,7 @@ namespace DataEntityLayer
         public int Compare(object x, object y)
         {
             // Negated so chains with more Rawy sort first; chains of equal length compare as 0.
-            int compare = ((Sanad)x).Rowah.Count.CompareTo(((Sanad)y).Rowah.Count) * -1;
-
-            return compare;
+            return ((Sanad)x).Rowah.Count.CompareTo(((Sanad)y).Rowah.Count) * -1;
         }
     }
 }

@@ -196,8 +196,7 @@ namespace DataEntityLayer
         {
             if (my_doc != null && wordApp != null)
             {
-                global::Word.WdStatistic iStat = global::Word.WdStatistic.wdStatisticPages;
-                return my_doc.ComputeStatistics(iStat, ref missing);
+                return my_doc.ComputeStatistics(global::Word.WdStatistic.wdStatisticPages, ref missing);
             }
             return -1;
         }
