@@ -8,18 +8,10 @@ namespace DataEntityLayer
 
         public static bool operator ==(AlemQawlDetails temp1, AlemQawlDetails temp2)
         {
-            // Same rule as Equals: both AlemID and RawyID must match; both null are equal and one
-            // null is not.
+            // Both null are equal and one null is not; otherwise Equals decides.
             if ((object)temp1 == null || (object)temp2 == null)
                 return (object)temp1 == (object)temp2;
-            if ((temp1.AlemID == temp2.AlemID) && (temp1.RawyID == temp2.RawyID))
-            {
-                return true;
-            }
-            else
-            {
-                return false;
-            }
+            return temp1.Equals(temp2);
         }
 
         /// <summary>
